@@ -137,7 +137,7 @@ public class CogsMenuRenderer : MenuRenderer
 					// every frame it stays lit.
 					if (!flashState && bulbFlashers[i].bulbLight.gameObject.activeInHierarchy)
 					{
-						CogsSounds.playCogsSound(CogsSounds.CogsSoundsEnum.COGS_GAME_ONEGEM_FIND + i);
+						CogsSounds.playCogsSound(CogsSounds.CogsSoundsEnum.COGS_STAR_1 + i);
 					}
 				}
 			}

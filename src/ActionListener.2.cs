@@ -1,7 +1,0 @@
-/// <summary>
-/// Implementers get one Action value per call, covering both menu and game commands.
-/// </summary>
-public interface ActionListener
-{
-	void processAction(Action action);
-}
