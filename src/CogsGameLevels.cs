@@ -1596,10 +1596,8 @@ private static CogsLevelDescriptor level24desc = new CogsLevelDescriptor (
 	/// This returns the descriptor's levelMin plus one, so if levelMin is 3 the result is 4.
 	/// </summary>
 	public static int getLevelBestScore(int level){
-		// The guard uses >= against the length. With 100 boards, level 100 takes this branch and
-		// returns 1 instead of reading its descriptor. Anything above 100 also returns 1 rather
-		// than throwing.
-		if( level >= levelsDesc.Length ){
+		// Anything above the last level returns 1 rather than throwing.
+		if( level > levelsDesc.Length ){
 			return 1;
 		}
 		// Level 0 or a negative level is not caught by the guard above and throws

@@ -9,19 +9,65 @@ using UnityEngine;
 /// </summary>
 public static class Boot
 {
+	public static string NewPrefsFile()
+	{
+		return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+	}
+
+	/// <summary>The scene in a fresh engine, not yet run.</summary>
+	public static Scene Build(string prefsFile)
+	{
+		Engine.Reset();
+		Sounds.instance = null;
+		PlayerPrefs.Open(prefsFile);
+		return Scene.Build();
+	}
+
 	public static Scene Start()
 	{
-		return Restart(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json"));
+		return Restart(NewPrefsFile());
 	}
 
 	/// <summary>Starts the game again on the settings saved in the given file, as a phone restart does.</summary>
 	public static Scene Restart(string prefsFile)
 	{
-		Engine.Reset();
-		Sounds.instance = null;
-		PlayerPrefs.Open(prefsFile);
-		Scene scene = Scene.Build();
+		Scene scene = Build(prefsFile);
 		scene.Load();
 		return scene;
+	}
+}
+
+/// <summary>
+/// The board of the level being played: cells counted from its bottom left, column then row.
+/// </summary>
+public static class Board
+{
+	public static float X(int col) { return (col - 2) * CogsMapLoader.DIMENSION; }
+	public static float Y(int row) { return (row - 2 - 0.78125f) * CogsMapLoader.DIMENSION; }
+
+	/// <summary>Boots and opens a level as its button in the list does.</summary>
+	public static Scene Open(int level)
+	{
+		Scene scene = Boot.Start();
+		Tk2dButton.pressedParam = level;
+		CogsMenuRenderer.cogsMenuInstance.processAction(Action.CHOOSE_LEVEL);
+		scene.Frames(2);
+		return scene;
+	}
+
+	public static void Drag(Scene scene, int col, int row, float cols, float rows)
+	{
+		scene.Drag(X(col), Y(row), X(col) + cols * CogsMapLoader.DIMENSION, Y(row) + rows * CogsMapLoader.DIMENSION);
+	}
+
+	public static CogsTile Tile(int col, int row)
+	{
+		return CogsGameModule.instance.cogsTable[row, col];
+	}
+
+	/// <summary>The tile of that type at that place, on the board or beside it.</summary>
+	public static CogsTile Find(CogsTileType type, int col, int row)
+	{
+		return CogsGameModule.instance.playingArray.Find(t => t.getTileType() == type && t.getCoordPoint().equalsCoord(col, row));
 	}
 }

@@ -14,4 +14,36 @@ public class StartTests
 		Assert.DoesNotContain("cgs_wood_frame", screen);
 		Assert.False(scene.appLoader.gameObject.activeSelf);
 	}
+
+	[Fact]
+	public void LoadingRunsItsStagesInOrderAndThenHandsTheModuleInputAndLogic()
+	{
+		ParticleManager.instance = null;
+		GameModule.moduleInstance = null;
+		CogsMenuRenderer.cogsMenuInstance = null;
+		Scene scene = Boot.Build(Boot.NewPrefsFile());
+
+		int stage = 0;
+		while (scene.appLoader.IsLoading())
+		{
+			scene.Frame();
+			if (scene.appLoader.GetCurrentStage() == stage)
+				continue;
+			stage = scene.appLoader.GetCurrentStage();
+			Assert.Equal(stage >= 1, ParticleManager.instance != null && ResourceManager.instance.spriteCollections.Length == 3);
+			Assert.Equal(stage >= 2, GameModule.moduleInstance is CogsGameModule);
+			Assert.Equal(stage >= 3, CogsMenuRenderer.cogsMenuInstance != null);
+		}
+		Assert.Equal(4, stage);
+		Assert.All(Sounds.instance.musicPack, clip => Assert.NotNull(clip));
+
+		Tk2dButton.pressedParam = 1;
+		CogsMenuRenderer.cogsMenuInstance.processAction(Action.CHOOSE_LEVEL);
+		CogsTile gear = Board.Tile(0, 1);
+		scene.Frames(2);
+		float angle = gear.rotationAngle;
+		Board.Drag(scene, 1, 2, 1, 0);
+		Assert.NotEqual(angle, gear.rotationAngle);
+		Assert.Equal(1, CogsGameModule.instance.getCurrentScore());
+	}
 }
