@@ -156,7 +156,7 @@ public class Scene
 		return float.Parse(words[i], CultureInfo.InvariantCulture);
 	}
 
-	private Vector3 ToScreen(float x, float y)
+	public Vector3 ToScreen(float x, float y)
 	{
 		float pixelsPerUnit = camera.pixelHeight / (2 * camera.orthographicSize);
 		Vector3 c = camera.transform.position;
