@@ -15,6 +15,10 @@ public class CogsGameInputListener
 	private CogsGameModule module;
 	private CogsTile selectedTile;
 	/// <summary>
+	/// The board the selection was made on; starting a level makes a new one.
+	/// </summary>
+	private CogsTile[,] selectedTable;
+	/// <summary>
 	/// The drag's axis, 0 is x and 1 is y; -1 until the pointer has moved far enough.
 	/// </summary>
 	private int current = -1;
@@ -70,8 +74,10 @@ public class CogsGameInputListener
 	/// </summary>
 	public void unselectCogs(bool slideBack)
 	{
-		if (selectedTile == null)
+		// A release missed while the level was left (paused, then another level chosen) ends nothing.
+		if (selectedTile == null || selectedTable != module.cogsTable)
 		{
+			selectedTile = null;
 			return;
 		}
 
@@ -123,6 +129,7 @@ public class CogsGameInputListener
 		}
 
 		selectedTile = tile.masterTile != null ? tile.masterTile : tile;
+		selectedTable = module.cogsTable;
 		selectedTile.setSlideBack(false);
 		current = -1;
 		pressPosition = pointer;

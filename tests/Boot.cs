@@ -60,6 +60,14 @@ public static class Board
 		scene.Drag(X(col), Y(row), X(col) + cols * CogsMapLoader.DIMENSION, Y(row) + rows * CogsMapLoader.DIMENSION);
 	}
 
+	/// <summary>Level 1's two-move solution, then the wait until its complete panel shows.</summary>
+	public static void SolveLevelOne(Scene scene)
+	{
+		Drag(scene, 1, 2, 1, 0);
+		Drag(scene, 1, 0, 0, 1);
+		scene.Wait(2);
+	}
+
 	public static CogsTile Tile(int col, int row)
 	{
 		return CogsGameModule.instance.cogsTable[row, col];

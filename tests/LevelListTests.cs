@@ -49,9 +49,7 @@ public class LevelListTests
 	public void ACompletedLevelShowsItsBestAndStarsAndOpensTheNextAndTheTotalsCount()
 	{
 		Scene scene = Board.Open(1);
-		Board.Drag(scene, 1, 2, 1, 0);
-		Board.Drag(scene, 1, 0, 0, 1);
-		scene.Wait(2);
+		Board.SolveLevelOne(scene);
 		scene.Click(-2.6f, 5.03f);
 
 		string screen = scene.Show();

@@ -67,6 +67,26 @@ public class PlayTests
 	}
 
 	[Fact]
+	public void ADragLeftForAnotherLevelCountsNoMoveThere()
+	{
+		Scene scene = Board.Open(1);
+		Input.SetPointer(scene.ToScreen(Board.X(1), Board.Y(2)), true);
+		scene.Frame();
+		Input.SetPointer(scene.ToScreen(Board.X(2), Board.Y(2)), true);
+		scene.Frames(2);
+		scene.Back();
+		scene.Back();
+		Input.SetPointer(scene.ToScreen(0, -0.7f), false);
+		scene.Frame();
+
+		scene.Click(0, -0.7f);
+		scene.Click(Board.X(0), Board.Y(4));
+
+		Assert.Equal(1, CogsGameModule.instance.getCurrentLevel());
+		Assert.Equal(0, CogsGameModule.instance.getCurrentScore());
+	}
+
+	[Fact]
 	public void APushMovesTheWholeChainAndNothingMovesAgainstTheEdgeOrMetal()
 	{
 		Scene scene = Board.Open(1);

@@ -50,9 +50,7 @@ public class ProgressTests
 		for (int i = 0; i < 4; i++)
 		{
 			scene.Click(0, -0.7f);
-			Board.Drag(scene, 1, 2, 1, 0);
-			Board.Drag(scene, 1, 0, 0, 1);
-			scene.Wait(2);
+			Board.SolveLevelOne(scene);
 			Assert.Equal(i == 3 ? 1 : 0, Advertisement.shownCount);
 			scene.Click(-2.6f, 5.03f);
 		}
