@@ -108,7 +108,7 @@ public class U3dSlidePanel : MonoBehaviour, InputListener
 			InputEvent.consume();
 		}
 
-		if (InputEvent.primaryInputReleased || !InputEvent.primaryInputPressing)
+		if (!InputEvent.primaryInputPressing)
 		{
 			pressed = false;
 			dragging = false;
