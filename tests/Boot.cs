@@ -9,9 +9,16 @@ using UnityEngine;
 /// </summary>
 public static class Boot
 {
+	private static readonly string prefsFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
+	static Boot()
+	{
+		AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(prefsFolder, true);
+	}
+
 	public static string NewPrefsFile()
 	{
-		return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+		return Path.Combine(prefsFolder, Guid.NewGuid() + ".json");
 	}
 
 	/// <summary>The scene in a fresh engine, not yet run.</summary>

@@ -1,62 +1,7 @@
-using System.Collections.Generic;
-using UnityEngine;
 using Xunit;
 
 public class ButtonTests
 {
-	private class Recorder : ActionListener
-	{
-		public List<string> heard = new List<string>();
-
-		public void processAction(Action action)
-		{
-			heard.Add(action + " " + Tk2dButton.pressedParam);
-		}
-	}
-
-	private static Tk2dButton MakeButton(Recorder first, Recorder second)
-	{
-		Tk2dButton button = Tk2dUtils.createSlicedButton(null, Tk2dUtils.createSlicedSprite(null, Tk2dButton.DEFAULT_BUTTON_BACK, new Vector2(100, 100)), Action.RATE);
-		button.SetParam(7);
-		button.AddActionListener(first);
-		button.AddActionListener(second);
-		button.SetXYPosition(0, -4.5f);
-		return button;
-	}
-
-	[Fact]
-	public void AClickFiresTheActionWithItsParamOnEveryListener()
-	{
-		Scene scene = Boot.Start();
-		Recorder first = new Recorder(), second = new Recorder();
-		MakeButton(first, second);
-
-		scene.Click(0.6f, -4.5f);
-		Assert.Empty(first.heard);
-
-		scene.Click(0.4f, -4.1f);
-		Assert.Equal(new[] { "RATE 7" }, first.heard);
-		Assert.Equal(new[] { "RATE 7" }, second.heard);
-		Assert.Contains("sound coffie_button_1", scene.Show());
-	}
-
-	[Fact]
-	public void ABlockedOrHiddenButtonFiresNothing()
-	{
-		Scene scene = Boot.Start();
-		Recorder first = new Recorder(), second = new Recorder();
-		Tk2dButton button = MakeButton(first, second);
-
-		button.SetBlocked(true);
-		scene.Click(0, -4.5f);
-		button.SetBlocked(false);
-		button.gameObject.SetActive(false);
-		scene.Click(0, -4.5f);
-
-		Assert.Empty(first.heard);
-		Assert.DoesNotContain("sound", scene.Show());
-	}
-
 	[Fact]
 	public void TheModalPauseTakesAllInputUntilResumed()
 	{

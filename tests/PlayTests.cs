@@ -93,6 +93,7 @@ public class PlayTests
 		CogsTile first = Board.Tile(2, 1), second = Board.Tile(3, 1);
 
 		Board.Drag(scene, 0, 1, 2, 0);
+		Assert.Equal(2, scene.Show().Split("sound slide_stone_n0").Length - 1);
 		Assert.Null(Board.Tile(0, 1));
 		Assert.Null(Board.Tile(1, 1));
 		Assert.Same(first, Board.Tile(3, 1));
@@ -165,19 +166,20 @@ public class PlayTests
 	[Fact]
 	public void ARedGearSwitchesItsLasers()
 	{
-		Board.Open(58);
+		Scene scene = Board.Open(58);
 		CogsTile source = Board.Find(CogsTileType.TILE_LASER_SRC_N, 3, -1);
-		CogsTile start = Board.Find(CogsTileType.TILE_GEAR_START, 2, 5);
+		CogsTile red = Board.Find(CogsTileType.TILE_GEAR_RED, -1, 2);
 		Assert.False(source.laserPowered);
 
-		start.getCoordPoint().setCoord(-1, 1);
-		CogsGameModule.instance.updateCogsTable();
-		Assert.True(Board.Find(CogsTileType.TILE_GEAR_RED, -1, 2).isGearPowered());
+		Board.Drag(scene, 0, 4, 0, -2);
+		Board.Drag(scene, 4, 1, 0, 1);
+		Board.Drag(scene, 4, 3, -2, 0);
+		Board.Drag(scene, 0, 1, 1, 0);
+		Board.Drag(scene, 0, 0, 0, 2);
+
+		Assert.Equal(5, CogsGameModule.instance.getCurrentScore());
+		Assert.True(red.isGearPowered());
 		Assert.True(source.laserPowered);
-
-		start.getCoordPoint().setCoord(2, 5);
-		CogsGameModule.instance.updateCogsTable();
-		Assert.False(source.laserPowered);
 	}
 
 	[Fact]

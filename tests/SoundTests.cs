@@ -22,14 +22,4 @@ public class SoundTests
 		Assert.Subset(new HashSet<string> { "GAME-1", "GAME-2", "GAME-3", "GAME-9" }, tracks);
 		Assert.True(tracks.Count > 1);
 	}
-
-	[Fact]
-	public void TheSlideSoundPlaysOnEachStep()
-	{
-		Scene scene = Board.Open(1);
-
-		Board.Drag(scene, 0, 1, 2, 0);
-
-		Assert.Equal(2, scene.Show().Split("sound slide_stone_n0").Length - 1);
-	}
 }

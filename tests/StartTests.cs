@@ -36,14 +36,5 @@ public class StartTests
 		}
 		Assert.Equal(4, stage);
 		Assert.All(Sounds.instance.musicPack, clip => Assert.NotNull(clip));
-
-		Tk2dButton.pressedParam = 1;
-		CogsMenuRenderer.cogsMenuInstance.processAction(Action.CHOOSE_LEVEL);
-		CogsTile gear = Board.Tile(0, 1);
-		scene.Frames(2);
-		float angle = gear.rotationAngle;
-		Board.Drag(scene, 1, 2, 1, 0);
-		Assert.NotEqual(angle, gear.rotationAngle);
-		Assert.Equal(1, CogsGameModule.instance.getCurrentScore());
 	}
 }

@@ -28,7 +28,6 @@ public class Scene
 		GameObject cameraObject = new GameObject("Main Camera");
 		cameraObject.transform.position = new Vector3(0, 0, -10);
 		scene.camera = cameraObject.AddComponent<Camera>();
-		scene.camera.orthographic = true;
 		scene.camera.pixelWidth = 640;
 		scene.camera.pixelHeight = 1136;
 		scene.camera.orthographicSize = 5.68f;

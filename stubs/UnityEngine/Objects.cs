@@ -85,7 +85,7 @@ namespace UnityEngine
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 	}
 
-	public enum Space { World, Self }
+	public enum Space { World }
 
 	public class Transform : Component
 	{
@@ -137,10 +137,7 @@ namespace UnityEngine
 
 		public void Rotate(Vector3 axis, float angle, Space relativeTo)
 		{
-			if (relativeTo == Space.World)
-				rotation = Quaternion.AngleAxis(angle, axis) * rotation;
-			else
-				localRotation = localRotation * Quaternion.AngleAxis(angle, axis);
+			rotation = Quaternion.AngleAxis(angle, axis) * rotation;
 		}
 	}
 

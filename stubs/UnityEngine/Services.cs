@@ -70,7 +70,6 @@ namespace UnityEngine
 	/// <summary>An orthographic camera over a screen of pixelWidth x pixelHeight.</summary>
 	public class Camera : MonoBehaviour
 	{
-		public bool orthographic = true;
 		public float orthographicSize = 5;
 		public int pixelWidth = 640;
 		public int pixelHeight = 1136;

@@ -13,11 +13,6 @@ public class tk2dSpriteCollectionData : MonoBehaviour
 		int id = System.Array.IndexOf(spriteNames, name);
 		return id >= 0 ? id : defaultValue;
 	}
-
-	public int GetSpriteIdByName(string name)
-	{
-		return GetSpriteIdByName(name, 0);
-	}
 }
 
 public class tk2dFontData : MonoBehaviour
