@@ -73,21 +73,20 @@ public class CogsGameModule : GameModule
 
         // Centres the grid on the origin: for 5 columns px = -5/2 + 0.5 = -2, so the columns sit
         // at -2..2.
-        float px = (float)(-(float)levelTable.GetLength(0)) / 2f + 0.5f;
+        float px = (float)(-(float)levelTable.GetLength(1)) / 2f + 0.5f;
         // Same centring for rows, shifted down by a fixed 0.78125.
-        float py = (float)(-(float)levelTable.GetLength(1)) / 2f + 0.5f + -0.78125f;
+        float py = (float)(-(float)levelTable.GetLength(0)) / 2f + 0.5f + -0.78125f;
         // 0.896 is the world size of one cell; the point is half a cell below and left of the
         // first cell centre.
         this.bottomLeftPoint = new Vector2((px - 0.5f) * 0.896f, (py - 0.5f) * 0.896f);
-        // The table is indexed [row, column], with dimensions taken from the level table in
-        // reversed order; the loops below only stay in bounds when the grid is square.
-        this.cogsTable = new CogsTile[levelTable.GetLength(1), levelTable.GetLength(0)];
-        this.storedArray = new CogsTile[levelTable.GetLength(1), levelTable.GetLength(0)];
+        // The table is indexed [row, column], like the level table.
+        this.cogsTable = new CogsTile[levelTable.GetLength(0), levelTable.GetLength(1)];
+        this.storedArray = new CogsTile[levelTable.GetLength(0), levelTable.GetLength(1)];
         int arrayIndex = 0;
 
-        for (int tY = 0; tY < levelTable.GetLength(1); tY++)
+        for (int tY = 0; tY < levelTable.GetLength(0); tY++)
         {
-            for (int tX = 0; tX < levelTable.GetLength(0); tX++)
+            for (int tX = 0; tX < levelTable.GetLength(1); tX++)
             {
                 if (levelTable[tY, tX] != CogsTileType.TILE_EMPTY)
                 {
@@ -360,9 +359,9 @@ public class CogsGameModule : GameModule
 
     public bool hasCogsTableChanged()
     {
-        for (int tY = 0; tY < this.cogsTable.GetLength(1); tY++)
+        for (int tY = 0; tY < this.cogsTable.GetLength(0); tY++)
         {
-            for (int tX = 0; tX < this.cogsTable.GetLength(0); tX++)
+            for (int tX = 0; tX < this.cogsTable.GetLength(1); tX++)
             {
                 if (this.storedArray[tY, tX] != this.cogsTable[tY, tX])
                 {
@@ -376,9 +375,9 @@ public class CogsGameModule : GameModule
 
     public void storeCogsTable()
     {
-        for (int tY = 0; tY < this.cogsTable.GetLength(1); tY++)
+        for (int tY = 0; tY < this.cogsTable.GetLength(0); tY++)
         {
-            for (int tX = 0; tX < this.cogsTable.GetLength(0); tX++)
+            for (int tX = 0; tX < this.cogsTable.GetLength(1); tX++)
             {
                 this.storedArray[tY, tX] = this.cogsTable[tY, tX];
             }
@@ -391,9 +390,9 @@ public class CogsGameModule : GameModule
     /// </summary>
     public void updateCogsTable()
     {
-        for (int tY = 0; tY < this.cogsTable.GetLength(1); tY++)
+        for (int tY = 0; tY < this.cogsTable.GetLength(0); tY++)
         {
-            for (int tX = 0; tX < this.cogsTable.GetLength(0); tX++)
+            for (int tX = 0; tX < this.cogsTable.GetLength(1); tX++)
             {
                 this.cogsTable[tY, tX] = null;
             }

@@ -33,7 +33,7 @@ public class CogsGameUtils
         for (int i = 0; i < list.Count; i++)
         {
             CoordPoint cpoint = new CoordPoint(list[i].getCoordPoint().px + (current == 0 ? dir : 0), list[i].getCoordPoint().py + (current == 1 ? dir : 0));
-            if (cpoint.py >= 0 && cpoint.py < CogsGameModule.instance.cogsTable.GetLength(1) && cpoint.px >= 0 && cpoint.px < CogsGameModule.instance.cogsTable.GetLength(0))
+            if (cpoint.py >= 0 && cpoint.py < CogsGameModule.instance.cogsTable.GetLength(0) && cpoint.px >= 0 && cpoint.px < CogsGameModule.instance.cogsTable.GetLength(1))
             {
                 CogsTile cg = CogsGameModule.instance.cogsTable[cpoint.py, cpoint.px];
 
@@ -70,17 +70,16 @@ public class CogsGameUtils
     }
 
     /// <summary>
-    /// Returns a table with its row order reversed, so row 0 becomes the last row. It allocates
-    /// with its dimensions swapped, so only square input is copied correctly.
+    /// Returns a table with its row order reversed, so row 0 becomes the last row.
     /// </summary>
     public static CogsTileType[,] reverseTableVerticaly(CogsTileType[,] table)
     {
-        CogsTileType[,] revTable = new CogsTileType[table.GetLength(1), table.GetLength(0)];
-        for (int tY = 0; tY < table.GetLength(1); tY++)
+        CogsTileType[,] revTable = new CogsTileType[table.GetLength(0), table.GetLength(1)];
+        for (int tY = 0; tY < table.GetLength(0); tY++)
         {
-            for (int tX = 0; tX < table.GetLength(0); tX++)
+            for (int tX = 0; tX < table.GetLength(1); tX++)
             {
-                revTable[(table.GetLength(1) - 1) - tY, tX] = table[tY, tX];
+                revTable[(table.GetLength(0) - 1) - tY, tX] = table[tY, tX];
             }
         }
 
@@ -179,7 +178,7 @@ public class CogsGameUtils
         for (int i = 0; i < items.Count; i++)
         {
             CoordPoint cpoint = new CoordPoint(items[i].getCoordPoint().px + (current == 0 ? dir : 0), items[i].getCoordPoint().py + (current == 1 ? dir : 0));
-            if (cpoint.py >= 0 && cpoint.py < CogsGameModule.instance.cogsTable.GetLength(1) && cpoint.px >= 0 && cpoint.px < CogsGameModule.instance.cogsTable.GetLength(0))
+            if (cpoint.py >= 0 && cpoint.py < CogsGameModule.instance.cogsTable.GetLength(0) && cpoint.px >= 0 && cpoint.px < CogsGameModule.instance.cogsTable.GetLength(1))
             {
                 CogsTile cg = CogsGameModule.instance.cogsTable[cpoint.py, cpoint.px];
 

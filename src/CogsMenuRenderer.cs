@@ -403,7 +403,8 @@ public class CogsMenuRenderer : MenuRenderer
 
 				// The button to center on ends up being the first uncompleted level, or the last
 				// completed one if every level is done.
-				currentLevelButtonObj = levelButtonList[i].getButton().gameObject;
+				if (!passed)
+					currentLevelButtonObj = levelButtonList[i].getButton().gameObject;
 			}
 			else
 			{

@@ -173,8 +173,9 @@ public class CogsTile : LogicBase
     }
 
     /// <summary>
-    /// A drag past a full cell moves the grid coordinate by one and takes 1 from the offset. Only
-    /// one axis changes per call, checked in the order x and then y.
+    /// Called once a slide has crossed into the next cell: the grid coordinate moves by one toward
+    /// the offset and 1 is taken from it, so the tile stays where it is on screen. Only one axis
+    /// changes per call, checked in the order x and then y.
     /// </summary>
     public void updateOverCoord() {
         if (offset[0] < -0) {

@@ -84,8 +84,8 @@ public class Sounds : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// A switch fades out over 0.25s, stops, then fades back in over 0.25s; the new track starts
-	/// from the picker below.
+	/// A switch fades out over 0.25s, stops, then fades back in over 0.25s while the picker below
+	/// starts the new track.
 	/// </summary>
 	public void UpdateMusic(){
 
@@ -95,14 +95,14 @@ public class Sounds : MonoBehaviour {
 			if(musicSwitcher < 1){
 				musicSource.volume = MAX_MUSIC_VOL * musicVolume * ( 1 - musicSwitcher );
 			}else if(musicSwitcher < 2){
-				if(musicSource.isPlaying)musicSource.Stop ();
+				if(noMusic || currentIdx < minRange || currentIdx > maxRange)musicSource.Stop ();
 				musicSource.volume = MAX_MUSIC_VOL * musicVolume * (musicSwitcher - 1);
 			}else {
 				switchMusic = false;
 				musicSource.volume = MAX_MUSIC_VOL * musicVolume;
 			}
 
-			return;
+			if(musicSwitcher < 1)return;
 		}
 		
 		// A new random track in [minRange, maxRange] is picked only after the current one has

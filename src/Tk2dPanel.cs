@@ -20,8 +20,7 @@ public class Tk2dPanel : MonoBehaviour, ActionListener {
 
 		GameMaster.instance.SetModalPanel(gameObject, inputListenerList);
 
-		if(fadeBack)
-			fadeSprite.gameObject.SetActive(true);
+		fadeSprite.gameObject.SetActive(fadeBack);
 
 		gameObject.SetActive(true);
 	}
