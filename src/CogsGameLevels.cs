@@ -1273,11 +1273,7 @@ private static CogsLevelDescriptor level24desc = new CogsLevelDescriptor (
 				13, -1, 3},
 			52
 		    	);
-			/// <summary>
-			/// The field name is spelled level84esc, and levelsDesc refers to it by that exact
-			/// name.
-			/// </summary>
-			private static CogsLevelDescriptor level84esc = new CogsLevelDescriptor (
+			private static CogsLevelDescriptor level84desc = new CogsLevelDescriptor (
 				new CogsTileType[,]
 			    {
 			            { CogsTileType.TILE_PIPE_NW, CogsTileType.TILE_PIPE_NW, CogsTileType.TILE_METAL_PINS, CogsTileType.TILE_PIPE_V, CogsTileType.TILE_EMPTY},
@@ -1560,7 +1556,7 @@ private static CogsLevelDescriptor level24desc = new CogsLevelDescriptor (
 	public static CogsLevelDescriptor[] levelsDesc = new CogsLevelDescriptor[]{level1desc, level2desc, level3desc,level4desc,level5desc,level6desc,level7desc,level8desc,level9desc,
 		level10desc,level11desc,level12desc,level13desc,level14desc, level15desc, level16desc, level18desc, level69desc, level17desc, level19desc, level79desc, level68desc, level20desc, level63desc,
 		level22desc, level21desc, level23desc,level70desc, level71desc, level75desc, level25desc,level24desc,level55desc, level26desc,level27desc, level29desc, level30desc, level31desc, level73desc, level74desc,
-		level76desc, level77desc, level80desc, level83desc, level84esc, level32desc, level33desc, level65desc, level54desc, level62desc, level28desc, level64desc, level59desc, level34desc, level35desc, 
+		level76desc, level77desc, level80desc, level83desc, level84desc, level32desc, level33desc, level65desc, level54desc, level62desc, level28desc, level64desc, level59desc, level34desc, level35desc, 
 		level36desc, level39desc, level37desc, level38desc,level40desc,level41desc,level42desc,level43desc, level89desc, level90desc, level100desc, level92desc, level44desc,level45desc,level93desc,level46desc,
 		level47desc, level48desc, level49desc, level50desc, level85desc, level87desc, level88desc, level60desc, level81desc, level82desc, level56desc, level72desc, level78desc, level99desc, level57desc, level58desc,
 		level53desc, level61desc,level66desc,level67desc,

@@ -62,7 +62,7 @@ public class CogsGameModule : GameModule
         this.playingArray.Clear();
         // Level data is flipped vertically so row 0 becomes the bottom row, matching the bottom-up
         // world coordinates.
-        CogsTileType[,] levelTable = CogsGameUtils.reverseTableVerticaly(CogsGameLevels.getLevel(this.currentLevel));
+        CogsTileType[,] levelTable = CogsGameUtils.reverseTableVertically(CogsGameLevels.getLevel(this.currentLevel));
         int[] levelAddons = CogsGameLevels.getLevelAddons(this.currentLevel);
 
         for (int i = 0; i < this.cogsArray.Length; i++)

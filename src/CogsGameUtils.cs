@@ -72,7 +72,7 @@ public class CogsGameUtils
     /// <summary>
     /// Returns a table with its row order reversed, so row 0 becomes the last row.
     /// </summary>
-    public static CogsTileType[,] reverseTableVerticaly(CogsTileType[,] table)
+    public static CogsTileType[,] reverseTableVertically(CogsTileType[,] table)
     {
         CogsTileType[,] revTable = new CogsTileType[table.GetLength(0), table.GetLength(1)];
         for (int tY = 0; tY < table.GetLength(0); tY++)
@@ -114,9 +114,9 @@ public class CogsGameUtils
     /// For each direction 0 to 3 returns the nearest laser-blocking tile, or null when there is
     /// none; on equal distance the tile found first in playingArray wins.
     /// </summary>
-    public static CogsTile[] getPoiteredNonEmptyTiles(CogsTile cogsTile)
+    public static CogsTile[] getPointedNonEmptyTiles(CogsTile cogsTile)
     {
-        CogsTile[] cogsTile2 = new CogsTile[4];
+        CogsTile[] pointedTiles = new CogsTile[4];
 
         for (int i = 0; i < CogsGameModule.instance.playingArray.Count; i++)
         {
@@ -125,41 +125,41 @@ public class CogsGameUtils
             {
                 if (cogsTile.getCoordPoint().getDirection(item.getCoordPoint()) == 0)
                 {
-                    if (cogsTile2[0] == null ||
-                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(cogsTile2[0].getCoordPoint()))
+                    if (pointedTiles[0] == null ||
+                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(pointedTiles[0].getCoordPoint()))
                     {
-                        cogsTile2[0] = item;
+                        pointedTiles[0] = item;
                     }
                 }
                 else if (cogsTile.getCoordPoint().getDirection(item.getCoordPoint()) == 1)
                 {
-                    if (cogsTile2[1] == null ||
-                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(cogsTile2[1].getCoordPoint()))
+                    if (pointedTiles[1] == null ||
+                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(pointedTiles[1].getCoordPoint()))
                     {
-                        cogsTile2[1] = item;
+                        pointedTiles[1] = item;
                     }
                 }
                 else if (cogsTile.getCoordPoint().getDirection(item.getCoordPoint()) == 2)
                 {
-                    if (cogsTile2[2] == null ||
-                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(cogsTile2[2].getCoordPoint()))
+                    if (pointedTiles[2] == null ||
+                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(pointedTiles[2].getCoordPoint()))
                     {
-                        cogsTile2[2] = item;
+                        pointedTiles[2] = item;
                     }
                 }
                 else if (cogsTile.getCoordPoint().getDirection(item.getCoordPoint()) == 3)
                 {
-                    if (cogsTile2[3] == null ||
-                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(cogsTile2[3].getCoordPoint()))
+                    if (pointedTiles[3] == null ||
+                        cogsTile.getCoordPoint().getMaxDistance(item.getCoordPoint()) < cogsTile.getCoordPoint().getMaxDistance(pointedTiles[3].getCoordPoint()))
                     {
-                        cogsTile2[3] = item;
+                        pointedTiles[3] = item;
                     }
                 }
             }
         }
 
 
-        return cogsTile2;
+        return pointedTiles;
     }
 
     /// <summary>

@@ -99,7 +99,7 @@ public class CogsGearTransfer
 
             for (int j = 0; j < edgeAdjacentTiles.Count; j++)
             {
-                if (CogsGearTransfer.trasnferCogsPowerFrom(cogTile, edgeAdjacentTiles[j]))
+                if (CogsGearTransfer.transferCogsPowerFrom(cogTile, edgeAdjacentTiles[j]))
                 {
                     list.Add(edgeAdjacentTiles[j]);
                 }
@@ -112,7 +112,7 @@ public class CogsGearTransfer
         }
     }
 
-    public static bool trasnferCogsPowerFrom(CogsTile cogTile, CogsTile cogDst)
+    public static bool transferCogsPowerFrom(CogsTile cogTile, CogsTile cogDst)
     {
         // Power passes only from a powered tile to an unpowered gear worker, which prevents
         // cycles.

@@ -14,12 +14,12 @@ public class CogsLaserTransfer
     {
         List<CogsTile> list = new List<CogsTile>();
 
-        CogsTile[] poiteredNonEmptyTiles = CogsGameUtils.getPoiteredNonEmptyTiles(cogTile);
-        for (int i = 0; i < poiteredNonEmptyTiles.Length; i++)
+        CogsTile[] pointedNonEmptyTiles = CogsGameUtils.getPointedNonEmptyTiles(cogTile);
+        for (int i = 0; i < pointedNonEmptyTiles.Length; i++)
         {
-            if (CogsLaserTransfer.transferLaserPower(cogTile, poiteredNonEmptyTiles[i]))
+            if (CogsLaserTransfer.transferLaserPower(cogTile, pointedNonEmptyTiles[i]))
             {
-                list.Add(poiteredNonEmptyTiles[i]);
+                list.Add(pointedNonEmptyTiles[i]);
             }
         }
 

@@ -45,7 +45,7 @@ public class CogsMenuBuilder: object
 		
 		
 		// This shifts the play button, music button and tile grid up together by one unit.
-		float offvet = 1;
+		float offset = 1;
 		
 		/*  Menu Levels Button */
 		
@@ -56,7 +56,7 @@ public class CogsMenuBuilder: object
 		levelLabel.transform.localPosition = new Vector3(0,0,-0.1f);
 		levelLabel.scale = 0.7f * Vector3.one;
 		levelButton.AddActionListener(menuRenderer);
-		U3dUtils.setLocalPosition(levelButton.transform, 0, -1 + offvet);
+		U3dUtils.setLocalPosition(levelButton.transform, 0, -1 + offset);
 		
 		
 		/* Music Button */
@@ -65,7 +65,7 @@ public class CogsMenuBuilder: object
 		musicIcon.color = U3dColors.GREEN;
 		
 		Tk2dButton musicButton = Tk2dUtils.createSlicedIconButton(menuRenderer.getMenuRoot().transform, Tk2dUtils.createSlicedSprite(null, Tk2dButton.DEFAULT_BUTTON_BACK, new Vector2(100,100)), musicIcon, Action.MUSIC_ON_OFF);
-		musicButton.SetXYPosition(-1,-4 + offvet);
+		musicButton.SetXYPosition(-1,-4 + offset);
 		musicButton.SetZPosition(-10.1f);
 		musicButton.AddActionListener(menuRenderer);
 		
@@ -85,7 +85,7 @@ public class CogsMenuBuilder: object
 			{
 				tk2dSprite grayTile = Tk2dUtils.createSprite(menuRenderer.getMenuRoot().transform, CogsSprites.GRAY_TILE, new Color(1,1,1, 0.3f + 0.2f * (float) random.NextDouble()), -0.1f);
 				grayTile.transform.localScale = 0.39f * Vector3.one;
-				U3dUtils.setPosition(grayTile.transform, (-2 + col), 1 - row + offvet);
+				U3dUtils.setPosition(grayTile.transform, (-2 + col), 1 - row + offset);
 			}
 		}
 	}

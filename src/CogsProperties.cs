@@ -54,8 +54,8 @@ public class CogsProperties {
     /// <summary>
     /// Saved-data key names; changing them makes earlier saved progress unreadable.
     /// </summary>
-    public const string KEY_LEVELS_COMPELTED = "levels_complete";
-    public const string KEY_STARS_COMPELTED = "stars_complete";
+    public const string KEY_LEVELS_COMPLETED = "levels_complete";
+    public const string KEY_STARS_COMPLETED = "stars_complete";
 
     /*
 	 * TEXTS defaults

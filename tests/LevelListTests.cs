@@ -79,8 +79,8 @@ public class LevelListTests
 		Assert.Contains("particles VictoryParticles (0.00, 4.14) playing", screen);
 		Assert.Contains("sound magical_sweep_03", screen);
 		Assert.Equal(2, screen.Split("text 100%").Length - 1);
-		Assert.True(DataStore.getFlag(CogsProperties.KEY_LEVELS_COMPELTED));
-		Assert.True(DataStore.getFlag(CogsProperties.KEY_STARS_COMPELTED));
+		Assert.True(DataStore.getFlag(CogsProperties.KEY_LEVELS_COMPLETED));
+		Assert.True(DataStore.getFlag(CogsProperties.KEY_STARS_COMPLETED));
 
 		scene = Boot.Restart(prefs);
 		scene.Click(0, 0);
