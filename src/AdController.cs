@@ -60,7 +60,7 @@ public class AdController : MonoBehaviour {
 		
 		lastPlayed = Time.time;
 		// After the first ad the threshold drops from 4 to 2 checks for the rest of the session.
-		maxAdCount = NEXT_MAD_COUNT;
+		maxAdCount = NEXT_MAX_AD_COUNT;
 		
 		PlayerPrefs.SetInt(KEY_COUNT, 0);
 		if (Advertisement.IsReady ()){
@@ -103,9 +103,9 @@ public class AdController : MonoBehaviour {
 	private const float AD_CLEAR_DELAY = 1f;
 	private const string KEY_COUNT = "ad_counter";
 	private const float AD_DELAY = 300f; //5 * 60 seconds
-	private const int START_MAD_COUNT = 4;
-	private const int NEXT_MAD_COUNT = 2;
-	private int maxAdCount = START_MAD_COUNT;
+	private const int START_MAX_AD_COUNT = 4;
+	private const int NEXT_MAX_AD_COUNT = 2;
+	private int maxAdCount = START_MAX_AD_COUNT;
 	private float lastPlayed;
 	private float _delay = -1f;
 	private Execute onAdClear;

@@ -107,16 +107,16 @@ public class CogsGameModule : GameModule
         this.endCogs.Clear();
         // Addons are flat triples (type, x, y), so the loop steps by 3; a length that is not a
         // multiple of 3 would read past the end.
-        int level = 0;
+        int addonIndex = 0;
 
-        while (level < levelAddons.Length)
+        while (addonIndex < levelAddons.Length)
         {
-            CogsTileType addType = (CogsTileType)levelAddons[level];
+            CogsTileType addType = (CogsTileType)levelAddons[addonIndex];
             // Extra tiles are never written into cogsTable, so sliding blocks do not collide with
             // them.
             this.cogsArray[arrayIndex].setExtra(true);
             this.cogsArray[arrayIndex].setTileType(addType);
-            this.cogsArray[arrayIndex].setCoord(levelAddons[level + 1], levelAddons[level + 2], px, py);
+            this.cogsArray[arrayIndex].setCoord(levelAddons[addonIndex + 1], levelAddons[addonIndex + 2], px, py);
             this.cogsArray[arrayIndex].setLogicActive(true);
             this.playingArray.Add(this.cogsArray[arrayIndex]);
 
@@ -126,7 +126,7 @@ public class CogsGameModule : GameModule
                 this.endCogs.Add(this.cogsArray[arrayIndex]);
             }
 
-            level += 3;
+            addonIndex += 3;
             arrayIndex++;
         }
 
@@ -421,16 +421,16 @@ public class CogsGameModule : GameModule
         {
             if (this.playingArray[s].isSteamSource())
             {
-                List<CogsTile> v = CogsSteamTransfer.transferSteamPowerFrom(this.playingArray[s]);
+                List<CogsTile> wave = CogsSteamTransfer.transferSteamPowerFrom(this.playingArray[s]);
                 List<CogsTile> list;
                 // Breadth-first spread: each wave holds the tiles newly powered by the previous
                 // wave, until a wave is empty.
-                for (; v.Count > 0; v = list)
+                for (; wave.Count > 0; wave = list)
                 {
                     list = new List<CogsTile>();
-                    for (int n = 0; n < v.Count; n++)
+                    for (int n = 0; n < wave.Count; n++)
                     {
-                        list.AddRange(CogsSteamTransfer.transferSteamPowerFrom(v[n]));
+                        list.AddRange(CogsSteamTransfer.transferSteamPowerFrom(wave[n]));
                     }
                 }
             }
@@ -443,21 +443,21 @@ public class CogsGameModule : GameModule
 
         // A single exclusion list is shared by all gear sources, so a tile reached from one source
         // is not revisited from another.
-        List<CogsTile> w = new List<CogsTile>();
+        List<CogsTile> excludeList = new List<CogsTile>();
 
         for (int s = 0; s < this.playingArray.Count; s++)
         {
             if (this.playingArray[s].isGearSource())
             {
-                w.Add(this.playingArray[s]);
-                List<CogsTile> x = CogsGearTransfer.transferRotationPower(w, this.playingArray[s]);
+                excludeList.Add(this.playingArray[s]);
+                List<CogsTile> wave = CogsGearTransfer.transferRotationPower(excludeList, this.playingArray[s]);
                 List<CogsTile> list;
-                for (; x.Count > 0; x = list)
+                for (; wave.Count > 0; wave = list)
                 {
                     list = new List<CogsTile>();
-                    for (int n = 0; n < x.Count; n++)
+                    for (int n = 0; n < wave.Count; n++)
                     {
-                        list.AddRange(CogsGearTransfer.transferRotationPower(w, x[n]));
+                        list.AddRange(CogsGearTransfer.transferRotationPower(excludeList, wave[n]));
                     }
                 }
             }
@@ -472,14 +472,14 @@ public class CogsGameModule : GameModule
         {
             if (this.playingArray[s].isLaserSource())
             {
-                List<CogsTile> y = CogsLaserTransfer.transferLaserPower(this.playingArray[s]);
+                List<CogsTile> wave = CogsLaserTransfer.transferLaserPower(this.playingArray[s]);
                 List<CogsTile> list;
-                for (; y.Count > 0; y = list)
+                for (; wave.Count > 0; wave = list)
                 {
                     list = new List<CogsTile>();
-                    for (int n = 0; n < y.Count; n++)
+                    for (int n = 0; n < wave.Count; n++)
                     {
-                        list.AddRange(CogsLaserTransfer.transferLaserPower(y[n]));
+                        list.AddRange(CogsLaserTransfer.transferLaserPower(wave[n]));
                     }
                 }
             }

@@ -22,25 +22,25 @@ public class CogsGearTransfer
             {
                 cogTile.setGearPowered(true);
                 cogTile.rotationAngle = 24f;
-                for (int a = 0; a < CogsGameModule.instance.playingArray.Count; a++)
+                for (int i = 0; i < CogsGameModule.instance.playingArray.Count; i++)
                 {
-                    CogsTile e = CogsGameModule.instance.playingArray[a];
-                    if (e.getTileType() == CogsTileType.TILE_DUMMY_HELPER)
+                    CogsTile item = CogsGameModule.instance.playingArray[i];
+                    if (item.getTileType() == CogsTileType.TILE_DUMMY_HELPER)
                     {
-                        e.setGearPowered(true);
-                        e.gearWorker = true;
-                        e.rotateDirection = -cogTile.rotateDirection;
+                        item.setGearPowered(true);
+                        item.gearWorker = true;
+                        item.rotateDirection = -cogTile.rotateDirection;
                         // Helper turns the opposite way at one sixth of the angle and speed, plus
                         // a 4 degree offset; for an angle of 24 that gives -24/6 + 4 = 0.
-                        e.rotationAngle = -cogTile.rotationAngle / 6f + 4f;
+                        item.rotationAngle = -cogTile.rotationAngle / 6f + 4f;
                         // Divides the current speed, so every pass divides it again.
-                        e.rotationSpeed = e.rotationSpeed / 6f;
+                        item.rotationSpeed = item.rotationSpeed / 6f;
                     }
-                    else if (e.getTileType() == CogsTileType.TILE_GEAR_END)
+                    else if (item.getTileType() == CogsTileType.TILE_GEAR_END)
                     {
-                        e.setGearPowered(true);
-                        e.rotateDirection = cogTile.rotateDirection;
-                        e.rotationAngle = cogTile.rotationAngle;
+                        item.setGearPowered(true);
+                        item.rotateDirection = cogTile.rotateDirection;
+                        item.rotationAngle = cogTile.rotationAngle;
                     }
                 }
             }

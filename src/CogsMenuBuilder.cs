@@ -332,11 +332,11 @@ public class CogsMenuBuilder: object
 		levelButton.movesSpriteBack.color = U3dColors.DARK_GRAY;
 		levelButton.movesSpriteBack.SetBorder(0.4f, 0.4f, 0.4f, 0.4f);
 		
-		levelButton.movesTextMesh0 = Tk2dUtils.createTextMesh(sprite.transform);
-		levelButton.movesTextMesh0.transform.localPosition = new Vector3(0.08f * dimension.x, back_y,-0.4f);
-		levelButton.movesTextMesh0.anchor = TextAnchor.MiddleLeft;
-		levelButton.movesTextMesh0.scale = CogsProperties.FONT_VERY_SMALL_SCALE;
-		levelButton.movesTextMesh0.text = "MOVES: ";
+		levelButton.movesLabelTextMesh = Tk2dUtils.createTextMesh(sprite.transform);
+		levelButton.movesLabelTextMesh.transform.localPosition = new Vector3(0.08f * dimension.x, back_y,-0.4f);
+		levelButton.movesLabelTextMesh.anchor = TextAnchor.MiddleLeft;
+		levelButton.movesLabelTextMesh.scale = CogsProperties.FONT_VERY_SMALL_SCALE;
+		levelButton.movesLabelTextMesh.text = "MOVES: ";
 		
 		levelButton.movesTextMesh = Tk2dUtils.createTextMesh(sprite.transform);
 		levelButton.movesTextMesh.transform.localPosition = new Vector3(0.43f * dimension.x, back_y,-0.4f);

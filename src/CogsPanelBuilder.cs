@@ -11,29 +11,29 @@ public class CogsPanelBuilder: object
 		Vector2 dim = 0.01f*dimension;
 
 		// create panel with back, icon and menu buttons
-		Tk2dPanel Tk2dPanel = U3dUtils.createScriptedObject<Tk2dPanel>(parent, "panel");
+		Tk2dPanel panel = U3dUtils.createScriptedObject<Tk2dPanel>(parent, "panel");
 		
 		// add fade sprite behind all
-		Tk2dPanel.fadeSprite = Tk2dUtils.createSprite(Tk2dPanel.transform, CogsSprites.UI_WHITE_BOX, U3dColors.WHITE, -20.9f);
-		Tk2dPanel.fadeSprite.color = U3dColors.BLACK_TRANSPARENT_8;
-		Tk2dPanel.fadeSprite.scale = new Vector3(30,100,1);
+		panel.fadeSprite = Tk2dUtils.createSprite(panel.transform, CogsSprites.UI_WHITE_BOX, U3dColors.WHITE, -20.9f);
+		panel.fadeSprite.color = U3dColors.BLACK_TRANSPARENT_8;
+		panel.fadeSprite.scale = new Vector3(30,100,1);
 		// The pause fade starts hidden, unlike the complete panel's fade, which is created
 		// visible.
-		Tk2dPanel.fadeSprite.gameObject.SetActive(false);
+		panel.fadeSprite.gameObject.SetActive(false);
 
 		// Cogs Panel Title
-		tk2dSlicedSprite buttonBackSprite = Tk2dUtils.createSlicedSprite(Tk2dPanel.transform, CogsSprites.TITLE_FRAME, new Vector2(title.Length*60, 100), -25f);
+		tk2dSlicedSprite buttonBackSprite = Tk2dUtils.createSlicedSprite(panel.transform, CogsSprites.TITLE_FRAME, new Vector2(title.Length*60, 100), -25f);
 		buttonBackSprite.SetBorder(0.4f, 0.1f, 0.4f, 0.1f);
 		U3dUtils.setPosition(buttonBackSprite.transform, 0, 0.24f * dim.y);
 		
-		tk2dTextMesh textMesh = Tk2dUtils.createTextMesh(Tk2dPanel.transform, -27f);
+		tk2dTextMesh textMesh = Tk2dUtils.createTextMesh(panel.transform, -27f);
 		textMesh.text = title;
 		U3dUtils.setPosition(textMesh.transform, 0, 0.24f * dim.y);
 
 		// add menu buttons
 		for (int i = 0; i < actions.Length; i++) 
 		{
-			Tk2dButton button = CogsMenuBuilder.createMenuIconButton(Tk2dPanel.transform, icons[i], actions[i]);
+			Tk2dButton button = CogsMenuBuilder.createMenuIconButton(panel.transform, icons[i], actions[i]);
 			button.SetZPosition(-25f);	
 			// Buttons are spread evenly across the panel width. For 2 actions and a width of 6
 			// units they land at -1 - 0.2 and 1 - 0.2. Each sits 1 unit above the bottom edge.
@@ -42,46 +42,46 @@ public class CogsPanelBuilder: object
 			button.AddActionListener(actionListener);
 			// The panel also listens to its own buttons, which lets it react to any choice on top
 			// of the caller's listener.
-			button.AddActionListener(Tk2dPanel);
+			button.AddActionListener(panel);
 			
-			Tk2dPanel.buttonList.Add(button);
-			Tk2dPanel.inputListenerList.Add(button);
+			panel.buttonList.Add(button);
+			panel.inputListenerList.Add(button);
 		}
 		
-		return Tk2dPanel;
+		return panel;
 	}
 
 	
 	public static Tk2dPanel BuildCompletePanel(Transform parent, ActionListener actionListener)
 	{	
 		// create panel with back, icon and menu buttons
-		Tk2dPanel Tk2dPanel = U3dUtils.createScriptedObject<Tk2dPanel>(parent, "panel");
+		Tk2dPanel panel = U3dUtils.createScriptedObject<Tk2dPanel>(parent, "panel");
 		
 		// add fade sprite behind all
-		Tk2dPanel.fadeSprite = Tk2dUtils.createSprite(Tk2dPanel.transform, CogsSprites.UI_WHITE_BOX, U3dColors.WHITE, -1.1f);
-		Tk2dPanel.fadeSprite.color = U3dColors.BLACK_TRANSPARENT_5;
-		Tk2dPanel.fadeSprite.scale = new Vector3(30,100,1);
+		panel.fadeSprite = Tk2dUtils.createSprite(panel.transform, CogsSprites.UI_WHITE_BOX, U3dColors.WHITE, -1.1f);
+		panel.fadeSprite.color = U3dColors.BLACK_TRANSPARENT_5;
+		panel.fadeSprite.scale = new Vector3(30,100,1);
 
 		// Cogs Panel Title
 		float offset = 1.85f;
-		tk2dSlicedSprite buttonBackSprite = Tk2dUtils.createSlicedSprite(Tk2dPanel.transform, CogsSprites.TITLE_FRAME, new Vector2("LEVEL COMPLETE".Length*40, 100), -25f);
+		tk2dSlicedSprite buttonBackSprite = Tk2dUtils.createSlicedSprite(panel.transform, CogsSprites.TITLE_FRAME, new Vector2("LEVEL COMPLETE".Length*40, 100), -25f);
 		buttonBackSprite.SetBorder(0.4f, 0.1f, 0.4f, 0.1f);
 		U3dUtils.setPosition(buttonBackSprite.transform, 0, offset);
 		
-		tk2dTextMesh textMesh = Tk2dUtils.createTextMesh(Tk2dPanel.transform, "LEVEL COMPLETE", U3dColors.GOLDISH_TXT, -27f);
+		tk2dTextMesh textMesh = Tk2dUtils.createTextMesh(panel.transform, "LEVEL COMPLETE", U3dColors.GOLDISH_TXT, -27f);
 		U3dUtils.setPosition(textMesh.transform, 0, offset);
 
 		tk2dSprite iconSprite = Tk2dUtils.createSprite(null, CogsSprites.ICON_NEXT);
-		Tk2dButton button = Tk2dUtils.createSlicedIconButton(Tk2dPanel.transform, Tk2dUtils.createSlicedSprite(null, CogsSprites.UI_START_BACK, new Vector2(300,120)), iconSprite, Action.NEXT_LEVEL);
+		Tk2dButton button = Tk2dUtils.createSlicedIconButton(panel.transform, Tk2dUtils.createSlicedSprite(null, CogsSprites.UI_START_BACK, new Vector2(300,120)), iconSprite, Action.NEXT_LEVEL);
 		button.SetZPosition(-25f);	
 		button.transform.localPosition = new Vector3(0, -0.7f, 0);
 		
 		button.AddActionListener(actionListener);
-		button.AddActionListener(Tk2dPanel);
+		button.AddActionListener(panel);
 		
-		Tk2dPanel.buttonList.Add(button);
-		Tk2dPanel.inputListenerList.Add(button);
+		panel.buttonList.Add(button);
+		panel.inputListenerList.Add(button);
 		
-		return Tk2dPanel;
+		return panel;
 	}
 }

@@ -188,14 +188,14 @@ public class CogsSprites
 	public static string[] GetSpriteCollections() {
 		// Each entry becomes "atlas/Name/Name", for example "Cogs" becomes "atlas/Cogs/Cogs", so a
 		// collection asset must sit in a folder of the same name.
-		string[] a = new string[]{"Cogs","UIBackground","UICollection"};
+		string[] collections = new string[]{"Cogs","UIBackground","UICollection"};
 
 		// The array is rebuilt on each call, so callers may modify the result without affecting
 		// later calls.
-		for(int i = 0; i < a.Length; i++){
-			a[i] = "atlas/" + a[i] + "/" + a[i];
+		for(int i = 0; i < collections.Length; i++){
+			collections[i] = "atlas/" + collections[i] + "/" + collections[i];
 		}
-		return a;
+		return collections;
 	}
 	public static string GetFontCollections() {
 		// A single font path, not a list, despite the plural name.

@@ -35,11 +35,11 @@ public class CogsSteamTransfer {
         //*************************************
         // go East
 
-        int LEFT = CogsTile.E;
+        int EAST = CogsTile.E;
 
         // The east output only reaches a tile with a larger px, so a west-lying neighbour can
         // never take steam from an east-pointing outlet.
-        if (src.steam[LEFT] == true && src.getCoordPoint().px < dst.getCoordPoint().px) {
+        if (src.steam[EAST] == true && src.getCoordPoint().px < dst.getCoordPoint().px) {
 
             // Each branch picks the dst outlet by the pipe's shape: a straight pipe passes the
             // flow on in the same direction, and a bend turns it toward its other opening.
@@ -48,51 +48,51 @@ public class CogsSteamTransfer {
 				dst.getTileType() == CogsTileType.TILE_PIPE_H_DOUBLE_W ||
 				dst.getTileType() == CogsTileType.TILE_PIPE_H_METAL) {
 
-                return transferDir(src, dst, LEFT, CogsTile.E);
+                return transferDir(src, dst, EAST, CogsTile.E);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_NW || dst.getTileType() == CogsTileType.TILE_PIPE_END_NW) {
 
-                return transferDir(src, dst, LEFT, CogsTile.N);
+                return transferDir(src, dst, EAST, CogsTile.N);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_SW || dst.getTileType() == CogsTileType.TILE_PIPE_END_SW || dst.getTileType() == CogsTileType.TILE_PIPE_SW_DOUBLE_E) {
 
-                return transferDir(src, dst, LEFT, CogsTile.S);
+                return transferDir(src, dst, EAST, CogsTile.S);
             } else if (dst.getTileType() == CogsTileType.TILE_METAL_PIPE_SEW || dst.getTileType() == CogsTileType.TILE_PIPE_SEW) {
 
-                return transferDir(src, dst, LEFT, CogsTile.E, CogsTile.S);
+                return transferDir(src, dst, EAST, CogsTile.E, CogsTile.S);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_END_W) {
 				dst.setGearPowered(true);
-                return transferDir(src, dst, LEFT, -1);
+                return transferDir(src, dst, EAST, -1);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_GOLD_W) {
-                return transferDir(src, dst, LEFT, -1);
+                return transferDir(src, dst, EAST, -1);
             }
         }
 
         //*************************************
         // go West
 
-        int RIGHT = CogsTile.W;
+        int WEST = CogsTile.W;
 
-        if (src.steam[RIGHT] == true && src.getCoordPoint().px > dst.getCoordPoint().px) {
+        if (src.steam[WEST] == true && src.getCoordPoint().px > dst.getCoordPoint().px) {
 
             if (dst.getTileType() == CogsTileType.TILE_PIPE_H || 
 				dst.getTileType() == CogsTileType.TILE_PIPE_END_H ||
 				dst.getTileType() == CogsTileType.TILE_PIPE_H_DOUBLE_W ||
 				dst.getTileType() == CogsTileType.TILE_PIPE_H_METAL) {
 
-                return transferDir(src, dst, RIGHT, CogsTile.W);
+                return transferDir(src, dst, WEST, CogsTile.W);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_NE || dst.getTileType() == CogsTileType.TILE_PIPE_END_NE) {
 
-                return transferDir(src, dst, RIGHT, CogsTile.N);
+                return transferDir(src, dst, WEST, CogsTile.N);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_SE || dst.getTileType() == CogsTileType.TILE_PIPE_END_SE) {
 
-                return transferDir(src, dst, RIGHT, CogsTile.S);
+                return transferDir(src, dst, WEST, CogsTile.S);
             } else if (dst.getTileType() == CogsTileType.TILE_METAL_PIPE_SEW || dst.getTileType() == CogsTileType.TILE_PIPE_SEW) {
 
-                return transferDir(src, dst, RIGHT, CogsTile.W, CogsTile.S);
+                return transferDir(src, dst, WEST, CogsTile.W, CogsTile.S);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_END_E) {
 				dst.setGearPowered(true);
-                return transferDir(src, dst, RIGHT, -1);
+                return transferDir(src, dst, WEST, -1);
             } else if (dst.getTileType() == CogsTileType.TILE_PIPE_GOLD_E) {
-                return transferDir(src, dst, RIGHT, -1);
+                return transferDir(src, dst, WEST, -1);
             }
         }
         //*************************************

@@ -51,8 +51,8 @@ public class RegPulsator
 		startScale = contObject.transform.localScale;
 	}
 
-	public void swapImageAtStart( tk2dBaseSprite sprite1, string name) {
-		image = sprite1;
+	public void swapImageAtStart( tk2dBaseSprite sprite, string name) {
+		image = sprite;
 		spriteName = name;
 		swapImage = true;
 	}

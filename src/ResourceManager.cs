@@ -4,7 +4,7 @@ public class ResourceManager : MonoBehaviour {
 		
 	public static ResourceManager instance;
 	public tk2dSpriteCollectionData[] spriteCollections;
-	public tk2dFontData fontData1;
+	public tk2dFontData fontData;
 
 	private string[] collectionsToLoad;
 	private string fontToLoad;
@@ -29,7 +29,7 @@ public class ResourceManager : MonoBehaviour {
 		}
 
 		if (fontToLoad != null) {
-			fontData1 = ((GameObject)Resources.Load (fontToLoad)).GetComponent<tk2dFontData>();
+			fontData = ((GameObject)Resources.Load (fontToLoad)).GetComponent<tk2dFontData>();
 		}
 	}
 
@@ -54,7 +54,7 @@ public class ResourceManager : MonoBehaviour {
 	}
 
 	public static tk2dFontData getDefaultFont(){
-		return instance.fontData1;
+		return instance.fontData;
 	}
 
 	

@@ -7,7 +7,7 @@ using UnityEngine;
 public class Tk2dLevelButton
 {
 	public static float rotationAngle;
-	public static float rotationAngle2;
+	public static float oppositeRotationAngle;
 
 	private Tk2dButton baseButton;
 
@@ -20,7 +20,7 @@ public class Tk2dLevelButton
 	public tk2dSprite gear;
 	public tk2dSprite gearShadow;
 	public tk2dSprite gearTop;
-	public tk2dTextMesh movesTextMesh0;
+	public tk2dTextMesh movesLabelTextMesh;
 	public tk2dTextMesh movesTextMesh;
 	public tk2dSlicedSprite movesSpriteBack;
 
@@ -46,7 +46,7 @@ public class Tk2dLevelButton
 		
 		// Opposite spin offset by 47.5 degrees, for even-numbered levels, so neighbouring gears
 		// look meshed.
-		rotationAngle2 = -rotationAngle + 22.5f + 25f;
+		oppositeRotationAngle = -rotationAngle + 22.5f + 25f;
 	}
 	
 	public Tk2dButton getButton()
@@ -64,7 +64,7 @@ public class Tk2dLevelButton
 			float angle = rotationAngle;
 			if (level % 2 == 0)
 			{
-				angle = rotationAngle2;
+				angle = oppositeRotationAngle;
 			}
 			gear.transform.localRotation = Quaternion.identity;
 			gear.transform.Rotate(Vector3.back, angle, Space.World);
@@ -79,7 +79,7 @@ public class Tk2dLevelButton
 			locked.gameObject.SetActive(false);
 			movesSpriteBack.gameObject.SetActive(true);
 			movesTextMesh.gameObject.SetActive(true);
-			movesTextMesh0.gameObject.SetActive(true);
+			movesLabelTextMesh.gameObject.SetActive(true);
 			gearShadow.gameObject.SetActive(true);
 			gear.gameObject.SetActive(true);
 			gearTop.gameObject.SetActive(true);
@@ -119,7 +119,7 @@ public class Tk2dLevelButton
 		{
 			locked.gameObject.SetActive(true);
 			movesTextMesh.gameObject.SetActive(false);
-			movesTextMesh0.gameObject.SetActive(false);
+			movesLabelTextMesh.gameObject.SetActive(false);
 			movesSpriteBack.gameObject.SetActive(false);
 			gearShadow.gameObject.SetActive(false);
 			gear.gameObject.SetActive(false);

@@ -72,11 +72,11 @@ public class VisualCogsTile : VisualBase
 						// While the finishing gear shows, the cog, shadow and slot 0 sprites of
 						// every big-gear tile are hidden.
 						for(int i = 0; i < CogsGameModule.instance.playingArray.Count; i++){
-							CogsTile temp = CogsGameModule.instance.playingArray[i];
-							if(CogsTileUtils.isBigGear(temp.getTileType())){
-								temp.cogRenderer.sprites[0].gameObject.SetActive (false);
-								temp.cogRenderer.sprites[COG_ID].gameObject.SetActive (false);
-								temp.cogRenderer.sprites[COG_SHADOW_ID].gameObject.SetActive (false);
+							CogsTile item = CogsGameModule.instance.playingArray[i];
+							if(CogsTileUtils.isBigGear(item.getTileType())){
+								item.cogRenderer.sprites[0].gameObject.SetActive (false);
+								item.cogRenderer.sprites[COG_ID].gameObject.SetActive (false);
+								item.cogRenderer.sprites[COG_SHADOW_ID].gameObject.SetActive (false);
 							}
 						}
 					}
@@ -453,11 +453,11 @@ public class VisualCogsTile : VisualBase
 		prepareLasers ();
 	}
 	
-	void prepareLaserBorder (string spriteName, string spriteName2, float rotation)
+	void prepareLaserBorder (string offSpriteName, string onSpriteName, float rotation)
 	{
 		sprite.gameObject.SetActive (false);
-		prepareAddSprite (LASER_SOURCE_ID_2, spriteName);
-		prepareAddSprite (LASER_SOURCE_ID_3, spriteName2);
+		prepareAddSprite (LASER_SOURCE_ID_2, offSpriteName);
+		prepareAddSprite (LASER_SOURCE_ID_3, onSpriteName);
 		// The rotation is applied after the reset in prepareAddSprite, so both the off and on
 		// sprites face the same direction.
 		sprites [LASER_SOURCE_ID_2].transform.Rotate (Vector3.forward, rotation, Space.World);
