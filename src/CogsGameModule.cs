@@ -73,9 +73,9 @@ public class CogsGameModule : GameModule
 
         // Centres the grid on the origin: for 5 columns px = -5/2 + 0.5 = -2, so the columns sit
         // at -2..2.
-        float px = (float)(-(float)levelTable.GetLength(1)) / 2f + 0.5f;
+        float px = -levelTable.GetLength(1) / 2f + 0.5f;
         // Same centring for rows, shifted down by a fixed 0.78125.
-        float py = (float)(-(float)levelTable.GetLength(0)) / 2f + 0.5f + -0.78125f;
+        float py = -levelTable.GetLength(0) / 2f + 0.5f - 0.78125f;
         // 0.896 is the world size of one cell; the point is half a cell below and left of the
         // first cell centre.
         this.bottomLeftPoint = new Vector2((px - 0.5f) * 0.896f, (py - 0.5f) * 0.896f);
@@ -135,12 +135,12 @@ public class CogsGameModule : GameModule
 
         // Every tile's init runs before any initGrouping, presumably so that grouping sees fully
         // initialised neighbours.
-        for (int a = 0; a < (int)this.playingArray.Count; a++)
+        for (int a = 0; a < this.playingArray.Count; a++)
         {
             this.playingArray[a].init();
         }
 
-        for (int b = 0; b < (int)this.playingArray.Count; b++)
+        for (int b = 0; b < this.playingArray.Count; b++)
         {
             this.playingArray[b].initGrouping();
         }

@@ -20,7 +20,7 @@ public class CogsGameRenderer: VisualBase
 		
 		// The grid is centred on the frame. With 5 tiles, the offset is -2 per axis, and rows are
 		// moved down a further 0.78125 to follow the frame's -0.7 offset.
-		float rowOfs = -backSprites.GetLength(1) * 0.5f + 0.5f + -0.78125f;
+		float rowOfs = -backSprites.GetLength(1) * 0.5f + 0.5f - 0.78125f;
 		float colOfs = -backSprites.GetLength(0) * 0.5f + 0.5f;
 		for(int x = 0; x < backSprites.GetLength(1); x++) 
 		{

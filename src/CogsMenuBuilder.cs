@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public class CogsMenuBuilder: object
+public class CogsMenuBuilder
 {
 	/*
 	 * Menu Screen

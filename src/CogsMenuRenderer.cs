@@ -1,8 +1,4 @@
-#region
-
 using UnityEngine;
-
-#endregion
 
 /// <summary>
 /// Builds and drives the menu, level-select and in-game screens; exactly one of menuRoot,
@@ -87,7 +83,7 @@ public class CogsMenuRenderer : MenuRenderer
 		completePanel = CogsPanelBuilder.BuildCompletePanel(transform, this);
 		completePanel.hide();
 
-		winParticles = ((GameObject)ResourceManager.InstantiateResource("VictoryParticles")).GetComponent<ParticleSystem>();
+		winParticles = ResourceManager.InstantiateResource("VictoryParticles").GetComponent<ParticleSystem>();
 		winParticles.gameObject.transform.parent = transform;
 		winParticles.transform.position = new Vector3(0, 4.14f, -9.0f);
 		winParticles.transform.localRotation = Quaternion.Euler(90, 0, 0);

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class CogsPanelBuilder: object
+public class CogsPanelBuilder
 {
 	/// <summary>
 	/// icons and actions are read by the same index, so icons must hold at least actions.Length

@@ -14,7 +14,7 @@ public class CogsSteamTransfer {
         System.Collections.Generic.List<CogsTile> tiles = CogsGameUtils.getEdgeAdjacentTiles(null, cogTile);
         for (int i = 0; i < tiles.Count; i++)
         {
-            if (transferSteamPower(cogTile, tiles[i]) == true)
+            if (transferSteamPower(cogTile, tiles[i]))
             {
                 changedTiles.Add(tiles[i]);
             }
@@ -28,7 +28,7 @@ public class CogsSteamTransfer {
     /// </summary>
     public static bool transferSteamPower(CogsTile src, CogsTile dst) {
 
-        if (dst.steamWorker == false || dst.steamPowered == true) {
+        if (!dst.steamWorker || dst.steamPowered) {
             return false;
         }
 		
@@ -39,7 +39,7 @@ public class CogsSteamTransfer {
 
         // The east output only reaches a tile with a larger px, so a west-lying neighbour can
         // never take steam from an east-pointing outlet.
-        if (src.steam[EAST] == true && src.getCoordPoint().px < dst.getCoordPoint().px) {
+        if (src.steam[EAST] && src.getCoordPoint().px < dst.getCoordPoint().px) {
 
             // Each branch picks the dst outlet by the pipe's shape: a straight pipe passes the
             // flow on in the same direction, and a bend turns it toward its other opening.
@@ -71,7 +71,7 @@ public class CogsSteamTransfer {
 
         int WEST = CogsTile.W;
 
-        if (src.steam[WEST] == true && src.getCoordPoint().px > dst.getCoordPoint().px) {
+        if (src.steam[WEST] && src.getCoordPoint().px > dst.getCoordPoint().px) {
 
             if (dst.getTileType() == CogsTileType.TILE_PIPE_H || 
 				dst.getTileType() == CogsTileType.TILE_PIPE_END_H ||
@@ -101,7 +101,7 @@ public class CogsSteamTransfer {
         int UP = CogsTile.N;
 
         // North means a larger py in this grid, so the source must sit below the destination.
-        if (src.steam[UP] == true && src.getCoordPoint().py < dst.getCoordPoint().py)
+        if (src.steam[UP] && src.getCoordPoint().py < dst.getCoordPoint().py)
         {
 
             if (dst.getTileType() == CogsTileType.TILE_PIPE_V || 
@@ -141,7 +141,7 @@ public class CogsSteamTransfer {
         int DOWN = CogsTile.S;
 
         // This direction has no SEW branch, so a SEW pipe cannot be fed from its north side.
-        if (src.steam[DOWN] == true && src.getCoordPoint().py > dst.getCoordPoint().py)
+        if (src.steam[DOWN] && src.getCoordPoint().py > dst.getCoordPoint().py)
         {
             if (dst.getTileType() == CogsTileType.TILE_PIPE_V || 
 				dst.getTileType() == CogsTileType.TILE_PIPE_V_METAL ||

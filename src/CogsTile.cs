@@ -152,7 +152,7 @@ public class CogsTile : LogicBase
                 rotationAngle -= 360;
             }
 
-            if (rotationAngle < -0) {
+            if (rotationAngle < 0) {
                 rotationAngle += 360;
             }
         }
@@ -178,13 +178,13 @@ public class CogsTile : LogicBase
     /// changes per call, checked in the order x and then y.
     /// </summary>
     public void updateOverCoord() {
-        if (offset[0] < -0) {
+        if (offset[0] < 0) {
             coord.px--;
             offset[0]++;
         } else if (offset[0] > 0) {
             coord.px++;
             offset[0]--;
-        } else if (offset[1] < -0) {
+        } else if (offset[1] < 0) {
             coord.py--;
             offset[1]++;
         } else if (offset[1] > 0) {

@@ -15,13 +15,13 @@ public class Tk2dBulbFlasher : MonoBehaviour
 		Tk2dBulbFlasher bulbFlasher = U3dUtils.createScriptedObject<Tk2dBulbFlasher>(parent, "BulbFlasher");
 		
 		float scale = 1.0f;
-		bulbFlasher.bulbDark = (tk2dBaseSprite)Tk2dUtils.createSprite(bulbFlasher.transform, CogsSprites.CGS_STAR_LAMP_OFF);
+		bulbFlasher.bulbDark = Tk2dUtils.createSprite(bulbFlasher.transform, CogsSprites.CGS_STAR_LAMP_OFF);
 		// The light sprite sits 0.1 closer on z than the dark one so it draws on top.
 		bulbFlasher.bulbDark.transform.localPosition = new Vector3(0.0f, 0,  4.9f);
 		bulbFlasher.bulbDark.scale = scale * Vector3.one;
 		bulbFlasher.bulbDark.color = U3dColors.LIGHT_GRAY;
 
-		bulbFlasher.bulbLight = (tk2dBaseSprite)Tk2dUtils.createSprite(bulbFlasher.transform, CogsSprites.CGS_STAR_LAMP_ON);
+		bulbFlasher.bulbLight = Tk2dUtils.createSprite(bulbFlasher.transform, CogsSprites.CGS_STAR_LAMP_ON);
 		bulbFlasher.bulbLight.transform.localPosition = new Vector3(0.0f, 0,  4.8f);
 		bulbFlasher.bulbLight.scale = scale * Vector3.one;
 		bulbFlasher.bulbLight.gameObject.SetActive(false); //set active false;

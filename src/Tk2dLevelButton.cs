@@ -39,7 +39,7 @@ public class Tk2dLevelButton
 		{
 			rotationAngle = rotationAngle - 360.0f;
 		}
-		if (rotationAngle < -(0))
+		if (rotationAngle < 0)
 		{
 			rotationAngle = rotationAngle + 360.0f;
 		}

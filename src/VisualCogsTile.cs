@@ -493,7 +493,7 @@ public class VisualCogsTile : VisualBase
 		sprites[id].scale = 0.7f * Vector3.one;
 		sprites[id].transform.localRotation = Quaternion.identity;
 		sprites[id].transform.localScale = Vector3.one;
-		sprites [id].transform.localPosition = new Vector3 (0, -0f, getDepthForId (id));
+		sprites [id].transform.localPosition = new Vector3 (0, 0, getDepthForId (id));
 	}
 
 	float getDepthForId (int id)
