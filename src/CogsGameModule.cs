@@ -76,9 +76,8 @@ public class CogsGameModule : GameModule
         float px = -levelTable.GetLength(1) / 2f + 0.5f;
         // Same centring for rows, shifted down by a fixed 0.78125.
         float py = -levelTable.GetLength(0) / 2f + 0.5f - 0.78125f;
-        // 0.896 is the world size of one cell; the point is half a cell below and left of the
-        // first cell centre.
-        this.bottomLeftPoint = new Vector2((px - 0.5f) * 0.896f, (py - 0.5f) * 0.896f);
+        // The point is half a cell below and left of the first cell centre.
+        this.bottomLeftPoint = new Vector2((px - 0.5f) * CogsMapLoader.DIMENSION, (py - 0.5f) * CogsMapLoader.DIMENSION);
         // The table is indexed [row, column], like the level table.
         this.cogsTable = new CogsTile[levelTable.GetLength(0), levelTable.GetLength(1)];
         this.storedArray = new CogsTile[levelTable.GetLength(0), levelTable.GetLength(1)];
@@ -184,9 +183,9 @@ public class CogsGameModule : GameModule
         {
             // completeAmount grows by one per second after completion; the dialog is shown from
             // 1.5 seconds on, on every frame after that.
-            this.setCompleteAmount(this.getCompleteAmount() + 1f * GameMaster.deltaTime);
+            this.setCompleteAmount(this.getCompleteAmount() + CogsProperties.COMPLETE_AMOUNT_SPEED * GameMaster.deltaTime);
 
-            if (this.getCompleteAmount() >= 1.5f)
+            if (this.getCompleteAmount() >= CogsProperties.COMPLETE_DELAY)
             {
                 CogsMenuRenderer.cogsMenuInstance.ShowLevelComplete();
             }
@@ -316,7 +315,7 @@ public class CogsGameModule : GameModule
         if(reset)
         {
             // A reset adds a short input delay before the listener acts again.
-            cogsInputListener.delayInputUpdate = 0.03f;
+            cogsInputListener.delayInputUpdate = CogsProperties.TILE_DELAY;
         }
     }
 

@@ -12,9 +12,9 @@ public class CogsGameRenderer: VisualBase
 		base.buildVisual(objectBase);
 		
 		// wood background frame
-		frameSprite = Tk2dUtils.createSlicedSprite(transform, CogsSprites.CGS_WOOD_FRAME, new Vector2(8.7f, 8.7f) / (0.01f * frameScale), 4); // scale base in 100
+		frameSprite = Tk2dUtils.createSlicedSprite(transform, CogsSprites.CGS_WOOD_FRAME, new Vector2(8.7f, 8.7f) / (Tk2dUtils.DIMENSION_TO_WORLDSPACE * frameScale), 4); // scale base in 100
 		frameSprite.scale = 0.7f * frameScale * Vector3.one;
-		U3dUtils.setPosition(frameSprite.transform, 0, -0.7f);
+		U3dUtils.setPosition(frameSprite.transform, 0, CogsProperties.Y_OFFSET);
 		
 		backSprites = new tk2dSprite[5, 5];
 		
@@ -27,10 +27,10 @@ public class CogsGameRenderer: VisualBase
 			for(int y = 0; y < backSprites.GetLength(0); y++) 
 			{
 				backSprites[x, y] = Tk2dUtils.createSprite(transform, CogsSprites.CGS_TILE, U3dColors.TILE_BACK_TRANSPARENT, 3); // scale base in 100
-				backSprites[x, y].scale = 0.7f * Vector3.one;
+				backSprites[x, y].scale = CogsProperties.TILE_SCALE * Vector3.one;
 				// The first index runs from top to bottom: x = 0 goes on the highest row. Tiles
-				// are spaced 0.896 units apart.
-				U3dUtils.setPosition(backSprites[x, y].transform, (y+colOfs) * 0.896f , ( backSprites.GetLength(1) -1-x + rowOfs) * 0.896f ); 
+				// are spaced one cell, DIMENSION, apart.
+				U3dUtils.setPosition(backSprites[x, y].transform, (y+colOfs) * CogsMapLoader.DIMENSION , ( backSprites.GetLength(1) -1-x + rowOfs) * CogsMapLoader.DIMENSION ); 
 			}
 		}
 	}

@@ -25,7 +25,7 @@ public class CogsMenuBuilder
 		titleFrame.SetBorder(0.4f, 0.1f, 0.4f, 0.1f);
 		
 		// The gap in the title text leaves room for the gear sprite placed over it.
-		tk2dTextMesh cgsbox = Tk2dUtils.createTextMesh(titleFrame.transform, "C      GS BOX", U3dColors.GOLDISH_TXT, -0.2f);
+		tk2dTextMesh cgsbox = Tk2dUtils.createTextMesh(titleFrame.transform, CogsProperties.COGS_TITLE, U3dColors.GOLDISH_TXT, -0.2f);
 		cgsbox.scale = 1 * Vector3.one;
 
 		// Gear, centre and shadow share one anchor point so they line up. The shadow is offset by
@@ -49,12 +49,12 @@ public class CogsMenuBuilder
 		
 		/*  Menu Levels Button */
 		
-		tk2dTextMesh levelLabel = Tk2dUtils.createTextMesh(null, "PLAY", ResourceManager.getDefaultFont(), Color.white, Tk2dUtils.getLayerForTransform(null));
+		tk2dTextMesh levelLabel = Tk2dUtils.createTextMesh(null, CogsProperties.TEXT_PLAY, ResourceManager.getDefaultFont(), Color.white, Tk2dUtils.getLayerForTransform(null));
 		tk2dSlicedSprite levelButtonSprite = Tk2dUtils.createSlicedSprite(null, CogsSprites.UI_START_BACK, new Vector2(300,100));
 		Tk2dButton levelButton = Tk2dUtils.createSlicedButton(menuRenderer.getMenuRoot().transform, levelButtonSprite, Action.SHOW_LEVELS);
 		levelLabel.transform.parent = levelButtonSprite.transform;
 		levelLabel.transform.localPosition = new Vector3(0,0,-0.1f);
-		levelLabel.scale = 0.7f * Vector3.one;
+		levelLabel.scale = CogsProperties.FONT_MEDIUM_SCALE;
 		levelButton.AddActionListener(menuRenderer);
 		U3dUtils.setLocalPosition(levelButton.transform, 0, -1 + offset);
 		
@@ -114,7 +114,7 @@ public class CogsMenuBuilder
 		tk2dSlicedSprite levelLabelBack = Tk2dUtils.createSlicedSprite(topAnchor.transform, CogsSprites.TITLE_FRAME, new Vector3(250, 100), -10.1f); // scale base in 100
 		levelLabelBack.SetBorder(0.4f, 0.1f, 0.4f, 0.1f);
 		
-		tk2dTextMesh levelLabel = Tk2dUtils.createTextMesh(levelLabelBack.transform, "LEVELS", ResourceManager.getDefaultFont(), U3dColors.GOLDISH_TXT, Tk2dUtils.getLayerForTransform(levelLabelBack.transform));
+		tk2dTextMesh levelLabel = Tk2dUtils.createTextMesh(levelLabelBack.transform, CogsProperties.TEXT_LEVELS, ResourceManager.getDefaultFont(), U3dColors.GOLDISH_TXT, Tk2dUtils.getLayerForTransform(levelLabelBack.transform));
 		levelLabel.scale = CogsProperties.FONT_SMALL_SCALE;
 		levelLabel.transform.localPosition = new Vector3(0, 0.2f, -0.1f);
 		
@@ -124,7 +124,7 @@ public class CogsMenuBuilder
 		
 		// The percentage label only turns gold once every level is complete. Its text is a
 		// placeholder until the caller updates it.
-		if(DataStore.getFlag("levels_complete"))
+		if(DataStore.getFlag(CogsProperties.KEY_LEVELS_COMPLETED))
 		{
 			completedPercentLabel.color = U3dColors.GOLDISH_TXT;
 		}
@@ -148,7 +148,7 @@ public class CogsMenuBuilder
 		completedPercentLabel.anchor = TextAnchor.MiddleCenter;
 		completedPercentLabel.transform.localPosition = new Vector3(0, 0.0f, -0.1f);
 		
-		if(DataStore.getFlag("stars_complete"))
+		if(DataStore.getFlag(CogsProperties.KEY_STARS_COMPLETED))
 		{
 			completedPercentLabel.color = U3dColors.GOLDISH_TXT;
 		}
@@ -188,7 +188,7 @@ public class CogsMenuBuilder
 		slidePanel.setSlideType(U3dSlidePanel.SlideType.VERTICAL);
 		
 		// add components
-		int LEVEL_MAX = 100;
+		int LEVEL_MAX = CogsGameModule.MAX_LEVELS;
 		
 		// Level ids run 1 to LEVEL_MAX inclusive and double as the CHOOSE_LEVEL parameter, so
 		// level 1 sits one button height below the panel origin rather than at zero.
@@ -254,7 +254,7 @@ public class CogsMenuBuilder
 		/* Level indicator */
 		menuRenderer.levelMesh = Tk2dUtils.createTextMesh(topAnchor.transform, -2f);
 		menuRenderer.levelMesh.scale = CogsProperties.FONT_VERY_SMALL_SCALE;
-		menuRenderer.levelMesh.text = "LEVEL";
+		menuRenderer.levelMesh.text = CogsProperties.TEXT_LEVEL;
 		menuRenderer.levelMesh.color = U3dColors.GOLDISH_TXT;
 		U3dUtils.setPosition(menuRenderer.levelMesh.transform, 0, 0.35f);
 		
@@ -310,8 +310,8 @@ public class CogsMenuBuilder
 		Vector2 dimension = CogsProperties.LEVEL_BUTTON_DIMENSION;
 		
 		// The button dimension is in world units, while sliced sprites take pixels at 100 per
-		// unit, hence the division by 0.01.
-		tk2dSlicedSprite sprite = Tk2dUtils.createSlicedSprite(null, CogsSprites.UI_BUTTON_BACK, dimension/0.01f);
+		// unit, hence the division by DIMENSION_TO_WORLDSPACE.
+		tk2dSlicedSprite sprite = Tk2dUtils.createSlicedSprite(null, CogsSprites.UI_BUTTON_BACK, dimension/Tk2dUtils.DIMENSION_TO_WORLDSPACE);
 		Tk2dButton button = Tk2dUtils.createSlicedButton(parent, sprite, Action.CHOOSE_LEVEL);
 		button.SetParam(level);
 		
@@ -401,7 +401,7 @@ public class CogsMenuBuilder
 		levelButton.gearShadow.scale = 0.95f * Vector3.one;
 		
 		// default gear colors. 
-		levelButton.gear = Tk2dUtils.createSprite(sprite.transform, DataStore.getFlag("levels_complete") ? CogsSprites.CGS_GEAR_GOLD : CogsSprites.CGS_GEAR_GRAY);
+		levelButton.gear = Tk2dUtils.createSprite(sprite.transform, DataStore.getFlag(CogsProperties.KEY_LEVELS_COMPLETED) ? CogsSprites.CGS_GEAR_GOLD : CogsSprites.CGS_GEAR_GRAY);
 		levelButton.gear.transform.localPosition = new Vector3(gearOffset - 0.05f, 0, -0.4f);
 		levelButton.gear.scale = 0.95f * Vector3.one;
 		

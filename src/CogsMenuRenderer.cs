@@ -76,7 +76,7 @@ public class CogsMenuRenderer : MenuRenderer
 		CogsMenuBuilder.buildGameUI(this);
 
 		// Create Panels
-		pausePanel = CogsPanelBuilder.BuildPausePanel(transform, new Vector2(6*100, 32*10), "PAUSE", this,
+		pausePanel = CogsPanelBuilder.BuildPausePanel(transform, new Vector2(6*100, 32*10), CogsProperties.TEXT_PAUSE, this,
 													new string[] { CogsSprites.ICON_MENU, CogsSprites.ICON_RESUME },
 													new Action[] { Action.SHOW_LEVELS, Action.RESUME });
 		pausePanel.hide();
@@ -207,7 +207,7 @@ public class CogsMenuRenderer : MenuRenderer
 		{
 			// Level 100 is treated as the last level, so going on from it returns to level select
 			// instead of incrementing.
-			if (GameMaster.instance.getGameModule().getCurrentLevel() == 100)
+			if (GameMaster.instance.getGameModule().getCurrentLevel() == CogsGameModule.MAX_LEVELS)
 			{
 				ShowLevels();
 			}
@@ -259,9 +259,9 @@ public class CogsMenuRenderer : MenuRenderer
 		bool	special = false;
 		// 300 stars means three stars on each of 100 levels; the stored flag makes the celebration
 		// play only once ever.
-		if(countStars == 300 && !DataStore.getFlag("stars_complete"))
+		if(countStars == 300 && !DataStore.getFlag(CogsProperties.KEY_STARS_COMPLETED))
 		{
-			DataStore.setFlag("stars_complete", true);
+			DataStore.setFlag(CogsProperties.KEY_STARS_COMPLETED, true);
 			pulsator = new RegPulsator(cogsComplete.gameObject); 
 			pulsator.setScaleRatio(0.5f);
 			pulsator.swapTextColorAtStart(cogsComplete, U3dColors.GOLDISH_TXT);
@@ -269,9 +269,9 @@ public class CogsMenuRenderer : MenuRenderer
 			special = true;
 		}
 
-		if(countLevelComplete == 100 && !DataStore.getFlag("levels_complete"))
+		if(countLevelComplete == CogsGameModule.MAX_LEVELS && !DataStore.getFlag(CogsProperties.KEY_LEVELS_COMPLETED))
 		{
-			DataStore.setFlag("levels_complete", true);
+			DataStore.setFlag(CogsProperties.KEY_LEVELS_COMPLETED, true);
 			pulsator = new RegPulsator(levelsComplete.gameObject); 
 			pulsator.setScaleRatio(0.5f);
 			pulsator.swapTextColorAtStart(levelsComplete, U3dColors.GOLDISH_TXT);

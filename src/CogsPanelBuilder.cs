@@ -8,7 +8,7 @@ public class CogsPanelBuilder
 	/// </summary>
 	public static Tk2dPanel BuildPausePanel(Transform parent, Vector2 dimension, string title, ActionListener actionListener, string[] icons, Action[] actions)
 	{
-		Vector2 dim = 0.01f*dimension;
+		Vector2 dim = Tk2dUtils.DIMENSION_TO_WORLDSPACE*dimension;
 
 		// create panel with back, icon and menu buttons
 		Tk2dPanel panel = U3dUtils.createScriptedObject<Tk2dPanel>(parent, "panel");
@@ -64,11 +64,11 @@ public class CogsPanelBuilder
 
 		// Cogs Panel Title
 		float offset = 1.85f;
-		tk2dSlicedSprite buttonBackSprite = Tk2dUtils.createSlicedSprite(panel.transform, CogsSprites.TITLE_FRAME, new Vector2("LEVEL COMPLETE".Length*40, 100), -25f);
+		tk2dSlicedSprite buttonBackSprite = Tk2dUtils.createSlicedSprite(panel.transform, CogsSprites.TITLE_FRAME, new Vector2(CogsProperties.TEXT_LEVEL_COMPLETE.Length*40, 100), -25f);
 		buttonBackSprite.SetBorder(0.4f, 0.1f, 0.4f, 0.1f);
 		U3dUtils.setPosition(buttonBackSprite.transform, 0, offset);
 		
-		tk2dTextMesh textMesh = Tk2dUtils.createTextMesh(panel.transform, "LEVEL COMPLETE", U3dColors.GOLDISH_TXT, -27f);
+		tk2dTextMesh textMesh = Tk2dUtils.createTextMesh(panel.transform, CogsProperties.TEXT_LEVEL_COMPLETE, U3dColors.GOLDISH_TXT, -27f);
 		U3dUtils.setPosition(textMesh.transform, 0, offset);
 
 		tk2dSprite iconSprite = Tk2dUtils.createSprite(null, CogsSprites.ICON_NEXT);

@@ -69,7 +69,7 @@ public class CogsTile : LogicBase
     public CogsTile()
     {
         rotateDirection = 1;
-        rotationSpeed = 100;
+        rotationSpeed = CogsProperties.ROTATE_SPEED;
         
     }
 	
@@ -90,7 +90,7 @@ public class CogsTile : LogicBase
         this.steamPowered = false;
         this.laserPowered = false;
 
-        this.rotationSpeed = 100;
+        this.rotationSpeed = CogsProperties.ROTATE_SPEED;
 		
         // Grouping is rebuilt later by initGrouping; until then masterTile is null.
         resetGrouping();

@@ -34,7 +34,7 @@ public class Tk2dLevelButton
 	/// </summary>
 	public static void UpdateRotationAngle(float dt)
 	{
-		rotationAngle += dt * 100;
+		rotationAngle += dt * CogsProperties.ROTATE_SPEED;
 		if (rotationAngle > 360)
 		{
 			rotationAngle = rotationAngle - 360.0f;

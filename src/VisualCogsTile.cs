@@ -37,7 +37,7 @@ public class VisualCogsTile : VisualBase
 		sprite.color = U3dColors.WHITE;
 		// Keeps the back sprite at z 1, behind every overlay slot.
 		sprite.transform.localPosition = 1f * Vector3.forward;
-		sprite.scale = 0.7f * Vector3.one;
+		sprite.scale = CogsProperties.TILE_SCALE * Vector3.one;
 		// There is a fixed pool of ten overlay sprites, addressed by the slot constants above.
 		// They are created once here and reused on every init.
 		sprites = new tk2dBaseSprite[MAX_TILE_ADD_SPRITES];
@@ -180,7 +180,7 @@ public class VisualCogsTile : VisualBase
 		// the particle manager, because a deactivated object may already have been handed out
 		// again.
 		if (!steams [steamId] || !steams [steamId].activeSelf) {
-			steams[steamId] = ParticleManager.instance.ActivateParticle(0);
+			steams[steamId] = ParticleManager.instance.ActivateParticle(CogsProperties.STEAM_PARTICLE);
 		}
 		// ActivateParticle may return nothing. In that case the slot stays empty, but steamId
 		// still advances.
@@ -244,7 +244,7 @@ public class VisualCogsTile : VisualBase
 		} else if (CogsTileUtils.isBigGear (cogsTile.getTileType ())) {
 			prepareAddSprite(COG_SHADOW_ID, CogsSprites.getGearBigSprite(cogsTile.getTileType()));
 			// The scale is set after prepareAddSprite, which would otherwise reset it to one.
-			sprites[COG_SHADOW_ID].transform.localScale = 0.95f * Vector3.one;
+			sprites[COG_SHADOW_ID].transform.localScale = CogsProperties.GEAR_SCALE * Vector3.one;
 		} 
 		
 		// SetSprite does not reactivate the object, so an empty tile hidden above stays hidden.
@@ -389,7 +389,7 @@ public class VisualCogsTile : VisualBase
 					helper.cogRenderer.sprites[COG_SHADOW_ID].color = U3dColors.DARK_GRAY;
 					// The same drop-shadow offset and depth as prepareCog, applied to the helper's
 					// slots.
-					helper.cogRenderer.sprites[COG_SHADOW_ID].transform.localPosition = new Vector3 (0.03f, -0.03f, getDepthForId(1));
+					helper.cogRenderer.sprites[COG_SHADOW_ID].transform.localPosition = new Vector3 (0.03f, -0.03f, getDepthForId(COG_SHADOW_ID));
 					helper.cogRenderer.sprites[COG_ID].gameObject.SetActive (false);
 					helper.cogRenderer.sprites[COG_SHADOW_ID].gameObject.SetActive (false);
 					break;
@@ -425,7 +425,7 @@ public class VisualCogsTile : VisualBase
 		sprites [COG_SHADOW_ID].color = U3dColors.DARK_GRAY;
 		// The shadow is shifted 0.03 right and down and set to the depth of slot 1, so it sits
 		// behind the cog as a drop shadow.
-		sprites [COG_SHADOW_ID].transform.localPosition = new Vector3 (0.03f, -0.03f, getDepthForId (1));
+		sprites [COG_SHADOW_ID].transform.localPosition = new Vector3 (0.03f, -0.03f, getDepthForId (COG_SHADOW_ID));
 		
 		prepareAddSprite (COG_TOP_ID, CogsSprites.CGS_GEAR_CENTER);
 	}
@@ -490,7 +490,7 @@ public class VisualCogsTile : VisualBase
 		sprites [id].SetSprite (spriteName);
 		sprites [id].color = U3dColors.WHITE;
 		sprites [id].gameObject.SetActive (true);
-		sprites[id].scale = 0.7f * Vector3.one;
+		sprites[id].scale = CogsProperties.TILE_SCALE * Vector3.one;
 		sprites[id].transform.localRotation = Quaternion.identity;
 		sprites[id].transform.localScale = Vector3.one;
 		sprites [id].transform.localPosition = new Vector3 (0, 0, getDepthForId (id));
